@@ -1,0 +1,6 @@
+namespace draroBex
+{
+    public partial class Form1 : global::DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
