@@ -14,6 +14,7 @@ namespace ErrorExample
 			new ErrorService.Error("Example message", true);
 			try { throw new InvalidOperationException("Example exception"); }
 			catch (Exception ex) { new ErrorService.Error(ex, true); }
+			Application.Idle += delegate { if (Application.OpenForms.Count == 0) Application.ExitThread(); };
 			Application.Run();
 		}
 	}
