@@ -177,9 +177,8 @@ namespace draroBex
             string id = "0";
             try
             {
-                // The scan starts at handle 1, so a new row shown at handle 0 is never focused; a
-                // failing cell read stops the scan silently and leaves focus where it was.
-                for (int i = 1; i < GV.RowCount; i++)
+                // A failing cell read stops the scan silently and leaves focus where it was.
+                for (int i = 0; i < GV.RowCount; i++)
                 {
                     id = GV.GetRowCellValue(i, "id").ToString();
                     if (id == aktualna_tabela.MaxID.ToString())
@@ -342,6 +341,7 @@ namespace draroBex
             // leave the form showing a partly switched view.
             try
             {
+                UstawTitle(navBarItem8, navBarItem8_LinkClicked);
                 aktualna_tabela = scale.Tables.TableKTPControls;
                 HideAllGrids();
                 this.DatasetFillBuildBind();
@@ -407,7 +407,7 @@ namespace draroBex
         /// </summary>
         private DataRow AddTranslate(DataTable table, string value)
         {
-            return table.Rows.Add(new object[] { value, MESSAGES.Message.get_(value) });
+            return table.Rows.Add(new object[] { value, RsLib.MESSAGES.Message.get_(value) });
         }
     }
 }

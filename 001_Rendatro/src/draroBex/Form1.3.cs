@@ -5,7 +5,6 @@ using Rendatro.Devices.PUE7.Database;
 using RsLib.MESSAGES;
 using DevExpress.XtraEditors.Controls;
 using RsLib;
-using BMS.Profile;
 
 namespace draroBex
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraNavBar;
-using e2r_BMS;
 
 namespace draroBex
 {
@@ -30,7 +29,7 @@ namespace draroBex
             uint recordId = (uint)lookUpEdRecSklTowar2.EditValue;
             // Only the first row with this id is used. If no goods row has the id, the code, name,
             // deviation and mass fields are left as they were rather than cleared.
-            var aaa = scale.Tables.TableGoods.Rows.Where(z => z.recordId == recordId).FirstOrDefault();
+            var aaa = scale.Tables.TableGoods.Rows.Where(z => z.id == recordId).FirstOrDefault();
             if (aaa != null)
             {
                 txtRecSklCode2.Text = aaa.code;
@@ -249,16 +248,14 @@ namespace draroBex
             {
                 int index = imageListBoxControl1.SelectedIndex;
                 object item = imageListBoxControl1.SelectedItem;
-                // The cast to a list of SkladnikProsty means moving only works for Receptury
-                // steps. With a Recipes list the cast throws and the catch swallows it, so the
-                // click does nothing.
-                var items = (List<Rendatro.Devices.PUE7.Database.Recepturowanie.SkladnikProsty>)imageListBoxControl1.DataSource;
+                // The non-generic IList serves both recipe step types.
+                var items = (System.Collections.IList)imageListBoxControl1.DataSource;
                 // The first item (index 0) cannot move up. An index of -1, meaning no selection,
                 // also fails this test, so nothing changes.
                 if (index > 0)
                 {
                     items.RemoveAt(index);
-                    items.Insert(index - 1, (Rendatro.Devices.PUE7.Database.Recepturowanie.SkladnikProsty)item);
+                    items.Insert(index - 1, item);
                     imageListBoxControl1.SelectedIndex = index - 1;
                 }
             }
@@ -273,7 +270,7 @@ namespace draroBex
                 int index = imageListBoxControl1.SelectedIndex;
                 int count = imageListBoxControl1.ItemCount;
                 object item = imageListBoxControl1.SelectedItem;
-                var items = (List<Rendatro.Devices.PUE7.Database.Recepturowanie.SkladnikProsty>)imageListBoxControl1.DataSource;
+                var items = (System.Collections.IList)imageListBoxControl1.DataSource;
                 // The last item cannot move down. With no selection the index is -1, so RemoveAt
                 // throws and the catch ignores it.
                 if (index < (imageListBoxControl1.ItemCount-1)) 
@@ -282,7 +279,7 @@ namespace draroBex
                     // RemoveAt comes before Insert, so index + 1 in the shortened list is the slot
                     // just after the item's old neighbour. For example, in [A, B, C], moving A at
                     // index 0 gives [B, A, C].
-                    items.Insert(index + 1, (Rendatro.Devices.PUE7.Database.Recepturowanie.SkladnikProsty)item);
+                    items.Insert(index + 1, item);
                     imageListBoxControl1.SelectedIndex = index + 1;
                 }
             }

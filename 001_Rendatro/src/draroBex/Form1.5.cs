@@ -3,14 +3,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Rendatro.Declarations;
-using Edytor_PUE7_HX;
-using Edytor_PUE7_HX.Properties;
-using Edytor_PUE7_HX.LocalDataSource;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Rendatro.Pue7.Library.Menus;
-using BMS.Profile;
 
 namespace draroBex
 {

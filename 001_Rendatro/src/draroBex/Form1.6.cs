@@ -6,7 +6,6 @@ using draroBex.Properties;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using Rendatro.Communication;
-using draroBex.RendatroWs;
 using System.Drawing.Printing;
 using System.Drawing;
 using RsLib;

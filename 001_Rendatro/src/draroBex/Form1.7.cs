@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using System.Data.SqlClient;
-using BMS.Profile;
 using RsLib;
-using PUE7Lib;
-using other;
 
-using ReComponents;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Rendatro.Communication;

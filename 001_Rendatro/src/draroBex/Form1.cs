@@ -22,13 +22,9 @@ using Rendatro.Devices.PUE7.Database;
 using Rendatro.Communication;
 using Rendatro.Communication.Common;
 using Rendatro.Pue7;
-using Rendatro.Pue7.Quality;
-using Rendatro.Pue7.Database;
-using BMS.Profile;
 using RsLib;
 using RsLib.MESSAGES;
 using System.Resources;
-using Rendatro.Libraries.Database;
 using DevExpress.Skins;
 using DevExpress.XtraSplashScreen;
 
@@ -521,6 +517,8 @@ namespace draroBex
             myDS = null;
 
             DatasetFillBuildBind();
+            // The table shown before the download is shown again, with the new rows.
+            if (selectedEvent != null) selectedEvent(selectedTableItem, null);
         }
 
         void Connection_StateChanged(IConnectionManager sender, Rendatro.Communication.Common.ConnectionState state)
@@ -608,6 +606,7 @@ MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             progressBar1.Visible = false;
             marqueeProgressBarControl1.Visible = false;
+            if (selectedEvent != null) selectedEvent(selectedTableItem, null);
         }
 
         /// <summary>

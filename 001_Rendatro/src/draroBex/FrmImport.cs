@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using RsLib.MESSAGES;
 using Rendatro.Communication;
 using Rendatro.Pue7;
+using Message = RsLib.MESSAGES.Message;
 
 namespace draroBex
 {

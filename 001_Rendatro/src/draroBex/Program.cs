@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Rendatro.Communication.Localization;
 using RsLib.MESSAGES;
+using Message = RsLib.MESSAGES.Message;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using Rendatro.Data;
 using Rendatro.Utils;
 
 

@@ -207,8 +207,8 @@ namespace Rendatro.Pue7
             foreach (Table table in tables)
             {
                 if (-1 == DownloadInternal(table, updateFile)) { 
+                    ret = false;
                 }
-                else ret = true;
             }
 
             if (!wasConnected) connection.Disconnect();
@@ -285,7 +285,7 @@ namespace Rendatro.Pue7
         internal ResourceAccessDataSet accessibleDS;
         void ThrowIfDatasetIsNull()
         {
-            if (accessibleDS == null) { new NullReferenceException("Ty, we no, musisz najpierw przekazac wadze własnego dataseta typu: ResourceAccessDataSet !!!"); }
+            if (accessibleDS == null) { throw new NullReferenceException("Ty, we no, musisz najpierw przekazac wadze własnego dataseta typu: ResourceAccessDataSet !!!"); }
         }
 
         #region Dostep do wagi
@@ -854,9 +854,8 @@ namespace Rendatro.Pue7
         internal void DeleteScale()
         {
             connection.Disconnect();
-            // Directory.Delete without the recursive flag throws IOException if the folder still
-            // holds files, including config.ini.
-            Directory.Delete( Path );
+            // Recursive, so the folder goes with config.ini and the table files in it.
+            Directory.Delete( Path, true );
         }
 
         /// <summary>

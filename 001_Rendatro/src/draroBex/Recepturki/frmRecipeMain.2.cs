@@ -63,6 +63,8 @@ namespace draroBex.Recepturki
             {
                 lista.RemoveAt(SelectedIndex);
             }
+            imageListBoxControl1.Refresh();
+            SelectionSkladnikChanged();
         }
 
         private void frmRecipeMain_FormClosing(object sender, FormClosingEventArgs e)
@@ -82,10 +84,12 @@ namespace draroBex.Recepturki
 
         private void button8_Click(object sender, EventArgs e)
         {
+            ((SkladnikPodajMase)AktualnySkladnik).IdTowaru = System.Convert.ToUInt32(gridLookUpEditTowar1.EditValue);
         }
 
         private void button9_Click(object sender, EventArgs e)
         {
+            ((SkladnikPodajLiczbePorcji)AktualnySkladnik).IdTowaru = System.Convert.ToUInt32(lookUpEdit1.EditValue);
         }
 
         private void comboBoxEdit1_SelectedIndexChanged(object sender, EventArgs e)
@@ -190,64 +194,67 @@ namespace draroBex.Recepturki
         {
             // Each case index must match the item order in comboBox1. Inserting a step type
             // anywhere but the end shifts every later mapping.
+            // The step goes to the chosen platform (combo index 0 is platform 1).
             switch (comboBox1.SelectedIndex)
             {
                 case 0:
                     SkladnikDozujRecznie skladnik1 = new SkladnikDozujRecznie();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik1); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik1); break;
 
                 case 1:
                     SkladnikDozujAuto skladnik2 = new SkladnikDozujAuto();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik2); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik2); break;
 
                 case 2:
                     SkladnikUstawWyjscia skladnik3 = new SkladnikUstawWyjscia();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik3); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik3); break;
 
                 case 3:
                     SkladnikOpoznienie skladnik4 = new SkladnikOpoznienie();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik4); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik4); break;
 
                 case 4:
                     SkladnikZeruj skladnik5 = new SkladnikZeruj();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik5); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik5); break;
 
                 case 5:
                     SkladnikTaruj skladnik6 = new SkladnikTaruj();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik6); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik6); break;
 
                 case 6:
                     SkladnikUstawTare skladnik7 = new SkladnikUstawTare();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik7); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik7); break;
 
                 case 7:
                     SkladnikWarunekMasy skladnik8 = new SkladnikWarunekMasy();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik8); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik8); break;
 
                 case 8:
                     SkladnikWarunekWejsc skladnik9 = new SkladnikWarunekWejsc();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik9); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik9); break;
 
                 case 9:
                     SkladnikPodajMase skladnik10 = new SkladnikPodajMase();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik10); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik10); break;
 
                 case 10:
                     SkladnikPodajLiczbePorcji skladnik11 = new SkladnikPodajLiczbePorcji();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik11); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik11); break;
 
                 case 11:
                     SkladnikUstawFlagi skladnik12 = new SkladnikUstawFlagi();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik12); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik12); break;
 
                 case 12:
                     SkladnikWarunekFlag skladnik13 = new SkladnikWarunekFlag();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik13); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik13); break;
 
                 case 13:
                     SkladnikDozujGrawit skladnik14 = new SkladnikDozujGrawit();
-                    recRek.Platform1Recipe.Skladniki.Add(skladnik14); break;
+                    recRek[comboBoxEdit1.SelectedIndex + 1].Skladniki.Add(skladnik14); break;
             }
+            imageListBoxControl1.Refresh();
+            imageListBoxControl1.SelectedIndex = imageListBoxControl1.ItemCount - 1;
         }
 
         private void imageListBoxControl1_SelectedIndexChanged(object sender, EventArgs e)

@@ -310,7 +310,7 @@ namespace draroBex.Recepturki
 
             // Fill is called on the goods table before its rows are read by name as "Goods", so
             // the product lookups are built from the freshly filled table.
-            scale.Tables[TablesForRead.TableGoods].Fill();
+            scale.Tables[TablesForRead.Goods].Fill();
             // From here on, rows holds the goods rows, not the recipes. Any later code that reads
             // rows gets goods. The chosen recipe is kept only in recRek.
             rows = scale.Tables["Goods"].RowsTyped();

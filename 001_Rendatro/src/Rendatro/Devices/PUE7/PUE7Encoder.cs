@@ -292,8 +292,7 @@ namespace Rendatro.Devices.PUE7
                 // jeżeli ACK/NAK jet PRZERD FT to kasuję śmieci i kolejkuję do kasacji
                 if (endPos < stPos)
                 {
-                    buffer.Remove(endPos, buffer.Length - endPos);
-                    if (endPos == 0) return;
+                    buffer.Remove(0, stPos);
                 }
                 // jeżeli FT jest przed ACK/NAK, ale nie jest to początek ramki
                 else

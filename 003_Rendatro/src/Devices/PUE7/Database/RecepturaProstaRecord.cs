@@ -88,7 +88,7 @@ namespace Rendatro.Devices.PUE7.Database
         public int Szarza
         {
             get { return _szarza; }
-            private set { _szarza = value; }
+            set { _szarza = value; }
         }
 
         [DisplayNameEx("TypSzarzy")]
@@ -96,7 +96,25 @@ namespace Rendatro.Devices.PUE7.Database
         public ESzarzaType TypSzarzy
         {
             get { return _typSzarzy; }
-            private set { _typSzarzy = value; }
+            set { _typSzarzy = value; }
+        }
+
+        /// <summary>
+        /// Platform numbers start at 1; any other number returns null.
+        /// </summary>
+        public Recepturowanie.RecepturaProsta this[int id]
+        {
+            get
+            {
+                switch (id)
+                {
+                    case 1: return Platform1Recipe;
+                    case 2: return Platform2Recipe;
+                    case 3: return Platform3Recipe;
+                    case 4: return Platform4Recipe;
+                    default: return null;
+                }
+            }
         }
 
         #endregion

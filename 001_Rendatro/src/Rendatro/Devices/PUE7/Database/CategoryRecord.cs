@@ -1,8 +1,6 @@
 using System;
 using Rendatro.Streaming;
-using Rendatro.Database;
 using RsLib.MESSAGES;
-using Rendatro.Utilities;
 using System.IO;
 
 namespace Rendatro.Devices.PUE7.Database

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using Rendatro.Database;
 using Rendatro.Streaming;
-using Rs.Srp.Protocol;
 
 namespace Rendatro.Devices.PUE7.Database
 {

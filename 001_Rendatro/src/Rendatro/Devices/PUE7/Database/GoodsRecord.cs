@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using Rendatro.Communication;
-using Rendatro.Communication.DatabaseCommunication;
 using Rendatro.Communication.Localization;
 using Rendatro.Streaming;
 using Rendatro.Utils;

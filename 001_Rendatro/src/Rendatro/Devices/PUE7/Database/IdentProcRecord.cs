@@ -1,7 +1,5 @@
 using System;
-using Rendatro.Database;
 using Rendatro.Streaming;
-using Rs.Srp.Protocol;
 using System.ComponentModel;
 
 namespace Rendatro.Devices.PUE7.Database

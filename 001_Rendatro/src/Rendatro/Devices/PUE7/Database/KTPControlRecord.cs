@@ -5,7 +5,6 @@ using Rendatro.Communication.Localization;
 using System.IO;
 using System.ComponentModel;
 using Rendatro.Utils;
-using Rendatro.Devices.PUE7.Utils;
 
 namespace Rendatro.Devices.PUE7.Database
 {

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.ComponentModel;
-using RendatroRs232;
 using System.Globalization;
 using Rendatro.Utils;
 using Rendatro.Communication.Localization;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using Rendatro.Streaming;
-using Rendatro.Drawing;
 using Rendatro.Communication.Localization;
 
 namespace Rendatro.Devices.PUE7.Database.Recepturowanie

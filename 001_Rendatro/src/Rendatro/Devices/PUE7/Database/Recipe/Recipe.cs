@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using Rendatro.Streaming;
 using Rendatro.Communication.Localization;
-using Rendatro.Drawing;
 
 namespace Rendatro.Devices.PUE7.Database.Recipe
 {
