@@ -104,10 +104,12 @@ namespace draroBex
         private void button25_Click(object sender, EventArgs e)
         {
             if (aktualna_tabela == null) return;
-            FrmImport frm = new FrmImport();
-            frm.scale = scale;
-            frm.aktualna_tabela = aktualna_tabela.TableID.ToString();
-            frm.ShowDialog();
+            using (FrmImport frm = new FrmImport())
+            {
+                frm.scale = scale;
+                frm.aktualna_tabela = aktualna_tabela.TableID.ToString();
+                frm.ShowDialog();
+            }
             rows = aktualna_tabela.RowsTyped();
             grid_main.DataSource = rows;
             grid_main_card.DataSource = rows;
