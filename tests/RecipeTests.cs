@@ -1,7 +1,9 @@
 using System;
-using System.IO;
 using System.Linq;
+using System.Collections.Concurrent;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Rendatro.Devices.PUE7.Database;
@@ -13,6 +15,28 @@ using Xunit;
 // Jobs 8 and 9: dosing recipes and simple recipes edited in the main window, and the recipe window.
 public class RecipeTests
 {
+    // The windows live on one STA thread for all the tests (Mono's WinForms crashes when they
+    // come and go on the test runner's pool threads).
+    private static readonly BlockingCollection<Action> UiQueue = new BlockingCollection<Action>();
+
+    static RecipeTests()
+    {
+        var ui = new Thread(() => { foreach (Action a in UiQueue.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+    }
+
+    private static void OnUiThread(Action body)
+    {
+        Exception error = null;
+        using (var done = new ManualResetEventSlim())
+        {
+            UiQueue.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+            done.Wait();
+        }
+        if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+    }
+
     private static T F<T>(object o, string name)
     {
         return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
@@ -29,12 +53,11 @@ public class RecipeTests
         Application.DoEvents();
     }
 
-    // The main window works on Scale1 (127.0.0.1); the recipe tables start empty.
+    // The main window works on the first scale, a fresh Scale1 (127.0.0.1) that is removed afterwards.
     private static draroBex.Form1 OpenMainWindow()
     {
-        if (!Manager.Scales.Contains("Scale1")) Manager.Scales.Add("Scale1", 1, "Ethernet;127.0.0.1;4999");
-        foreach (Table t in new Table[] { Manager.Scales["Scale1"].Tables.TableRecipes, Manager.Scales["Scale1"].Tables.TableReceptury })
-            if (File.Exists(t.CsvFileName)) File.Delete(t.CsvFileName);
+        if (Manager.Scales.Contains("Scale1")) Manager.Scales.Remove("Scale1");
+        Manager.Scales.Add("Scale1", 1, "Ethernet;127.0.0.1;4999");
         var form = new draroBex.Form1();
         form.Show();
         Application.DoEvents();
@@ -46,11 +69,16 @@ public class RecipeTests
         // The restart flag closes without the confirmation box.
         var flag = typeof(draroBex.Form1).Assembly.GetType("draroBex.Program").GetField("flag_going_to_restart", BindingFlags.Static | BindingFlags.Public);
         flag.SetValue(null, true);
-        try { form.Close(); } finally { flag.SetValue(null, false); }
+        try { form.Close(); } finally { flag.SetValue(null, false); Manager.Scales.Remove("Scale1"); }
     }
 
     [Fact]
     public void DosingRecipeStepsAreEditedMovedAndSavedPerPlatform()
+    {
+        OnUiThread(EditDosingRecipe);
+    }
+
+    private static void EditDosingRecipe()
     {
         var form = OpenMainWindow();
         try
@@ -83,14 +111,14 @@ public class RecipeTests
             F<ComboBoxEdit>(form, "comboBoxEdit1").SelectedIndex = 1;   // platform 2
             steps.SelectedIndex = 4;                        // Zeruj
             Click(form, "button10");
-            Click(form, "button6");                         // save
+            Call(form, "button6_Click", null, EventArgs.Empty); // save (the designer keeps button6 hidden)
 
             Table recipes = F<Rendatro.Pue7.Scale>(form, "scale").Tables.TableRecipes;
             recipes.Fill();
             var saved = recipes.RowsTyped().Cast<RecipeRecord>().Single(r => r.ID == rec.ID);
             Assert.Equal("Ciasto", saved.Name);
             var p1 = saved.Platform1Recipe.Skladniki;
-            Assert.Equal(new[] { SkladnikTyp.Opoznienie, SkladnikTyp.DozujRecznie }, p1.Select(s => s.Type));
+            Assert.Equal(new[] { SkladnikTyp.Opoznienie, SkladnikTyp.DozujRecznie }, p1.Select(s => s.Type).ToArray());
             Assert.Equal(30, ((SkladnikOpoznienie)p1[0]).Time);
             Assert.Equal("czekaj", ((SkladnikOpoznienie)p1[0]).Opis);
             Assert.Equal(0.25, ((SkladnikDozujRecznie)p1[1]).Min);
@@ -101,6 +129,11 @@ public class RecipeTests
 
     [Fact]
     public void SimpleRecipeStepsAreSummedAndSaved()
+    {
+        OnUiThread(EditSimpleRecipe);
+    }
+
+    private static void EditSimpleRecipe()
     {
         var form = OpenMainWindow();
         try
@@ -127,7 +160,7 @@ public class RecipeTests
             Application.DoEvents();
             Assert.Equal("Mąka", F<TextEdit>(form, "txtRecSklName2").Text);
             Assert.Contains("2.5 (2)", F<LabelControl>(form, "lblSumaSklaRec").Text.Replace(',', '.'));
-            Click(form, "button6");                         // save
+            Call(form, "button6_Click", null, EventArgs.Empty);
 
             Table receptury = F<Rendatro.Pue7.Scale>(form, "scale").Tables.TableReceptury;
             receptury.Fill();
@@ -146,8 +179,12 @@ public class RecipeTests
     [Fact]
     public void RecipeWindowEditsNameAndStepsOfTheChosenPlatform()
     {
-        if (!Manager.Scales.Contains("Scale1")) Manager.Scales.Add("Scale1", 1, "Ethernet;127.0.0.1;4999");
-        Scale scale = Manager.Scales["Scale1"];
+        OnUiThread(EditInRecipeWindow);
+    }
+
+    private static void EditInRecipeWindow()
+    {
+        Scale scale = Manager.Scales.Add("RecipeWindowScale", 1, "Ethernet;127.0.0.1;4999");
         var rec = (RecipeRecord)scale.Tables.TableRecipes.AddNewRow();
         var frm = new draroBex.Recepturki.frmRecipeMain { scale = scale, i = scale.Tables.TableRecipes.RowsCount() - 1 };
         frm.Show();
@@ -186,7 +223,7 @@ public class RecipeTests
         finally
         {
             frm.Close();
-            scale.Tables.TableRecipes.RemoveRow(rec);
+            Manager.Scales.Remove("RecipeWindowScale");
         }
     }
 }

@@ -107,7 +107,7 @@ namespace draroBex
             using (FrmImport frm = new FrmImport())
             {
                 frm.scale = scale;
-                frm.aktualna_tabela = aktualna_tabela.TableID.ToString();
+                frm.aktualna_tabela = aktualna_tabela.Name;
                 frm.ShowDialog();
             }
             rows = aktualna_tabela.RowsTyped();

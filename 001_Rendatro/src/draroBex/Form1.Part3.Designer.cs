@@ -284,10 +284,10 @@ namespace draroBex
             // 
             // button26
             // 
-            this.button26.Location = new System.Drawing.Point(644, 14);
+            this.button26.Location = new System.Drawing.Point(734, 14);
             this.button26.Name = "button26";
             this.button26.Size = new System.Drawing.Size(86, 64);
-            this.button26.TabIndex = 7;
+            this.button26.TabIndex = 8;
             this.button26.Text = "button26";
             this.button26.UseVisualStyleBackColor = true;
             this.button26.Visible = false;
@@ -322,10 +322,10 @@ namespace draroBex
             // 
             this.button4.Image = global::draroBex.Properties.Resources.menuBazaReceptur_32x32;
             this.button4.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.button4.Location = new System.Drawing.Point(554, 14);
+            this.button4.Location = new System.Drawing.Point(644, 14);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(86, 64);
-            this.button4.TabIndex = 6;
+            this.button4.TabIndex = 7;
             this.button4.Text = "Receptura";
             this.button4.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.button4.UseVisualStyleBackColor = true;
@@ -344,10 +344,10 @@ namespace draroBex
             // 
             this.button3.Image = global::draroBex.Properties.Resources._13_zamknij_program;
             this.button3.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.button3.Location = new System.Drawing.Point(734, 14);
+            this.button3.Location = new System.Drawing.Point(554, 14);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(86, 64);
-            this.button3.TabIndex = 8;
+            this.button3.TabIndex = 6;
             this.button3.Text = "Zamknij";
             this.button3.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.button3.UseVisualStyleBackColor = true;
@@ -501,7 +501,7 @@ namespace draroBex
             // 
             this.layoutControlItem6.Control = this.button3;
             this.layoutControlItem6.CustomizationFormText = "layoutControlItem6";
-            this.layoutControlItem6.Location = new System.Drawing.Point(720, 0);
+            this.layoutControlItem6.Location = new System.Drawing.Point(540, 0);
             this.layoutControlItem6.MinSize = new System.Drawing.Size(90, 68);
             this.layoutControlItem6.Name = "layoutControlItem6";
             this.layoutControlItem6.Size = new System.Drawing.Size(90, 68);
@@ -515,7 +515,7 @@ namespace draroBex
             // 
             this.layoutControlItem7.Control = this.button4;
             this.layoutControlItem7.CustomizationFormText = "layoutControlItem7";
-            this.layoutControlItem7.Location = new System.Drawing.Point(540, 0);
+            this.layoutControlItem7.Location = new System.Drawing.Point(630, 0);
             this.layoutControlItem7.MinSize = new System.Drawing.Size(90, 68);
             this.layoutControlItem7.Name = "layoutControlItem7";
             this.layoutControlItem7.Size = new System.Drawing.Size(90, 68);
@@ -557,7 +557,7 @@ namespace draroBex
             // 
             this.layoutControlItem65.Control = this.button26;
             this.layoutControlItem65.CustomizationFormText = "layoutControlItem65";
-            this.layoutControlItem65.Location = new System.Drawing.Point(630, 0);
+            this.layoutControlItem65.Location = new System.Drawing.Point(720, 0);
             this.layoutControlItem65.MinSize = new System.Drawing.Size(90, 68);
             this.layoutControlItem65.Name = "layoutControlItem65";
             this.layoutControlItem65.Size = new System.Drawing.Size(90, 68);

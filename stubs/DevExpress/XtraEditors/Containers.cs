@@ -51,8 +51,14 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The content that a PopupContainerEdit shows in its drop-down.</summary>
+    /// <summary>Hidden until a PopupContainerEdit drops it down.</summary>
     public class PopupContainerControl : PanelControl
     {
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (!(Parent is ToolStrip)) Visible = false;
+        }
     }
 
     /// <summary>A SplitContainer; SplitterPosition 0 collapses Panel1, Horizontal puts the panels side by side.</summary>
