@@ -961,5 +961,11 @@ namespace draroBex
         private System.Data.DataTable mySzarzaType;
         private System.Data.DataTable myCategoryType;
         private System.Data.DataTable myCurrencyType;
+
+        // Form1 is over 8000 bytes, and Mono's GC can miss a young reference kept in its last 512-byte
+        // card (the program then dies at exit). Plain data laid out after the references fills that card.
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 512)]
+        private struct GcTailPad { private byte unused; }
+        private GcTailPad gcTailPad;
     }
 }
