@@ -211,7 +211,7 @@ namespace draroBex
             imageListBoxControl1.DataSource = recRek.Platform1Recipe.Skladniki;
             imageListBoxControl1.DisplayMember = "Type";            
             imageListBoxControl1.ImageIndexMember = "TypeID";
-            // comboBoxEdit1 chooses the platform. The step list always shows Platform1Recipe, so
+            // comboBoxEdit1 chooses the platform. The step list starts on Platform1Recipe, so
             // the combo is reset to 0 to keep it matching the list. Adding a step uses
             // recRek[SelectedIndex + 1], which makes index 0 platform 1.
             comboBoxEdit1.SelectedIndex = 0;
@@ -292,8 +292,7 @@ namespace draroBex
             }
             try
             {
-                // Unlike the move buttons, this casts to the non-generic IList, so deleting works
-                // for both recipe step types.
+                // The non-generic IList serves both recipe step types.
                 var items = (System.Collections.IList)imageListBoxControl1.DataSource;
                 if (items.Count < 1) return;
                 items.RemoveAt(imageListBoxControl1.SelectedIndex);

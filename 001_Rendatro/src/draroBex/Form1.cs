@@ -73,8 +73,7 @@ namespace draroBex
             // Message lookups use it.
             string ini_file = Application.StartupPath + "\\configLang.ini";
             Ini pInfo = new Ini(ini_file);
-            // The key is looked up as "LANG " with a trailing space, so the ini entry has to match
-            // that spelling exactly or the fallback applies.
+            // Ini matches keys ignoring case and surrounding blanks, so "LANG " finds LANG.
             string lang = (string)pInfo.GetValue("LANG", "LANG ");
             if (lang == null)
             {
@@ -121,7 +120,7 @@ namespace draroBex
             string ini_file2 = Application.StartupPath + "\\PUE7_SCALES\\Scale1\\config.ini";
             Ini pInfo2 = new Ini(ini_file2);
             // The status bar shows the connection string and scale address from the Scale1 config;
-            // the address key also has a trailing space, and missing values show as empty text.
+            // keys match ignoring case and blanks, and missing values show as empty text.
             this.barStaticItem2.Caption = (string)pInfo2.GetValue("SCALE", "connectionstring", "") +
                 " " + (string)pInfo2.GetValue("SCALE", "scaleaddress " , "") ;
 

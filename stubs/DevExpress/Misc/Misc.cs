@@ -10,7 +10,6 @@ namespace DevExpress.LookAndFeel
 
     public class DefaultLookAndFeel : Component
     {
-        public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container.Add(this); }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
@@ -18,6 +17,6 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum ColumnSortOrder { Ascending }
+    public enum SummaryItemType { Count }
 }

@@ -6,12 +6,11 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum DefaultBoolean { True }
+    public enum HorzAlignment { Near, Center, Far }
+    public enum FormatType { None, Numeric, DateTime }
+    public enum Locations { Default, Top, Right }
+    public enum GroupElementLocation { AfterText }
 
     public class FormatInfo
     {
@@ -36,14 +35,12 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     public class AppearanceOptions
     {
         public bool UseFont { get; set; }
         public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
@@ -72,7 +69,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Drawing
 {
-    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
+    public enum ObjectState { Hot = 1, Pressed = 2 }
 
     public class ObjectInfoArgs
     {
@@ -81,7 +78,6 @@ namespace DevExpress.Utils.Drawing
 
     public class GraphicsCache
     {
-        public GraphicsCache(Graphics g) { Graphics = g; }
         public Graphics Graphics { get; }
     }
 }

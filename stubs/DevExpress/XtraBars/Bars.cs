@@ -9,12 +9,12 @@ using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemCaptionAlignment { Left, Top, Right, Bottom }
-    [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, PaintStyle = 4, Width = 8 }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    [Flags] public enum BarCanDockStyle { Floating = 1, Left = 2, Top = 4, Right = 8, Bottom = 16, Standalone = 32, All = 63 }
+    public enum BarItemPaintStyle { CaptionGlyph }
+    public enum BarItemCaptionAlignment { Left }
+    [Flags] public enum BarLinkUserDefines { PaintStyle = 4 }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    [Flags] public enum BarCanDockStyle { Bottom = 16 }
 
     public class BarItemAppearance
     {
@@ -94,7 +94,6 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize, IDXMenuManager
     {
-        public BarManager() { }
         public BarManager(IContainer container) { container.Add(this); }
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();

@@ -11,8 +11,6 @@ namespace DevExpress.XtraEditors
     public class StyleController : Component, ISupportInitialize
     {
         public StyleController() { }
-        public StyleController(IContainer container) { container.Add(this); }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }

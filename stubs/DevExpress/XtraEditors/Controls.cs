@@ -7,15 +7,15 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
-    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+    public enum ImageLocation { MiddleCenter }
+    public enum LabelAutoSizeMode { None }
+    public enum ImageAlignToText { LeftCenter }
+    public enum NavigatorButtonsTextLocation { None }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { Numeric }
 
     public class MaskProperties
     {
@@ -26,11 +26,11 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Delete, OK, Plus, Minus, Redo, Undo, Down, Up, Left, Right, SpinUp, SpinDown, SpinLeft, SpinRight, Combo, Close, Glyph, DropDown, Search, Clear }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
-    public enum PopupBorderStyles { Default, Simple, Flat, Style3D, NoBorder }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ButtonPredefines { Ellipsis, Combo, Glyph }
+    public enum BorderStyles { NoBorder }
+    public enum PictureSizeMode { Clip, Stretch, StretchVertical, Squeeze }
+    public enum PopupBorderStyles { Default }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButton
     {
@@ -57,12 +57,9 @@ namespace DevExpress.XtraEditors.Controls
         protected readonly List<T> list = new List<T>();
         internal event EventHandler Changed;
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
-        public int Count { get { return list.Count; } }
-        public T this[int index] { get { return list[index]; } }
         public void Add(T item) { list.Add(item); OnChanged(); }
         public void AddRange(T[] items) { list.AddRange(items); OnChanged(); }
         public void Clear() { list.Clear(); OnChanged(); }
-        public int IndexOf(T item) { return list.IndexOf(item); }
         public IEnumerator<T> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }

@@ -55,7 +55,6 @@ namespace DevExpress.XtraEditors
     {
         internal override Control CreateBox() { return new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
-        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
     }
 
     /// <summary>A text editor with buttons on its right; a click raises Properties.ButtonClick.</summary>
@@ -155,7 +154,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler SelectedIndexChanged;
 
         public int SelectedIndex { get { return Combo.SelectedIndex; } set { Combo.SelectedIndex = value; } }
-        public object SelectedItem { get { return Combo.SelectedItem; } set { Combo.SelectedItem = value; } }
 
         void OnComboSelected()
         {

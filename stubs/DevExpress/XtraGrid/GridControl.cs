@@ -88,7 +88,7 @@ namespace DevExpress.XtraGrid
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) { }
     }
 
-    public enum ColumnFilterMode { Value, DisplayText }
+    public enum ColumnFilterMode { DisplayText }
 
     public class GridControlNavigator
     {

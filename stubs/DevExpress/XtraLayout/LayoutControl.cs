@@ -215,13 +215,13 @@ namespace DevExpress.XtraLayout
     public class SimpleLabelItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }
 
-    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+    public enum SizeConstraintsType { Custom }
+    public enum TextAlignModeGroup { AlignLocal }
 }
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
     public struct Padding
     {

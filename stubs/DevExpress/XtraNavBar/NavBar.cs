@@ -23,7 +23,6 @@ namespace DevExpress.XtraNavBar
         string caption = "";
         internal NavBarControl NavBar;
         public NavBarItem() { }
-        public NavBarItem(string caption) { this.caption = caption; }
         public string Name { get; set; }
         public string Caption { get { return caption; } set { caption = value; NavBar?.Rebuild(); } }
         public Image SmallImage { get; set; }
@@ -37,7 +36,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLink(NavBarItem item) { Item = item; }
         public NavBarItem Item { get; }
         public NavBarGroup Group { get; internal set; }
-        public string Caption { get { return Item.Caption; } }
     }
 
     public class NavLinkCollection : IEnumerable<NavBarItemLink>
@@ -47,7 +45,6 @@ namespace DevExpress.XtraNavBar
         internal NavLinkCollection(NavBarGroup group) { this.group = group; }
         public int Count { get { return links.Count; } }
         public NavBarItemLink this[int index] { get { return links[index]; } }
-        public NavBarItemLink Add(NavBarItem item) { var l = new NavBarItemLink(item); AddRange(new[] { l }); return l; }
         public void AddRange(NavBarItemLink[] items)
         {
             foreach (var l in items) { l.Group = group; links.Add(l); }
@@ -65,7 +62,6 @@ namespace DevExpress.XtraNavBar
         int selectedLinkIndex = -1;
         internal NavBarControl NavBar;
         public NavBarGroup() { ItemLinks = new NavLinkCollection(this); }
-        public NavBarGroup(string caption) : this() { this.caption = caption; }
         public string Name { get; set; }
         public string Caption { get { return caption; } set { caption = value; NavBar?.Rebuild(); } }
         public bool Expanded { get { return expanded; } set { expanded = value; NavBar?.Rebuild(); } }
@@ -78,9 +74,6 @@ namespace DevExpress.XtraNavBar
         readonly List<NavBarGroup> groups = new List<NavBarGroup>();
         readonly NavBarControl owner;
         internal NavGroupCollection(NavBarControl owner) { this.owner = owner; }
-        public int Count { get { return groups.Count; } }
-        public NavBarGroup this[int index] { get { return groups[index]; } }
-        public NavBarGroup Add(NavBarGroup g) { AddRange(new[] { g }); return g; }
         public void AddRange(NavBarGroup[] items) { foreach (var g in items) { g.NavBar = owner; groups.Add(g); } owner.Rebuild(); }
         public IEnumerator<NavBarGroup> GetEnumerator() { return groups.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return groups.GetEnumerator(); }
@@ -91,9 +84,6 @@ namespace DevExpress.XtraNavBar
         readonly List<NavBarItem> items = new List<NavBarItem>();
         readonly NavBarControl owner;
         internal NavItemCollection(NavBarControl owner) { this.owner = owner; }
-        public int Count { get { return items.Count; } }
-        public NavBarItem this[int index] { get { return items[index]; } }
-        public NavBarItem Add(NavBarItem item) { AddRange(new[] { item }); return item; }
         public void AddRange(NavBarItem[] list) { foreach (var i in list) { i.NavBar = owner; items.Add(i); } owner.Rebuild(); }
         public IEnumerator<NavBarItem> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }

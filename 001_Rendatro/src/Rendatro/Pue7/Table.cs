@@ -43,7 +43,6 @@ namespace Rendatro.Pue7
 			return AccessItem.AllTrue;
 		}
 
-		public AccessItem GetTableAccessibility() { return scale.GetTableAccessibility(this.TableID); }
 		public string Name { get; protected set; }
 		public TablesForRead TableID { get; protected set; }
 		public string CsvFileName { get; protected set; }

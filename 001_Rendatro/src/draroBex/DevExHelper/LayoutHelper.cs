@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using Message = RsLib.MESSAGES.Message;
 
 namespace draroBex.DevExHelper
 {
@@ -40,15 +39,12 @@ namespace draroBex.DevExHelper
         }
 
         /// <summary>
-        /// Saves the layout of every grid view of the form (sender); with ask, only after the
-        /// user agrees.
+        /// Saves the layout of every grid view of the form (sender). Every caller passes false
+        /// for the second argument.
         /// </summary>
         public static void SaveLayuot(object sender, bool ask)
         {
             Form form = (Form)sender;
-            if (ask && MessageBox.Show(Message.get_("Czy zapisać układ tabel?"), form.Text,
-                MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                return;
             string folder = CheckFolder(form);
             foreach (GridControl grid in FindGrids(form))
                 foreach (BaseView view in grid.Views)

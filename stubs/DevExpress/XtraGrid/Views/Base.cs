@@ -245,8 +245,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
     }
 
-    public enum ScrollVisibility { Never, Always, Auto }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ScrollVisibility { Auto }
+    public enum ShowFilterPanelMode { Never }
 
     public class ViewOptionsBehavior
     {

@@ -98,7 +98,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { RowFocus }
 
     public class GridOptionsSelection
     {

@@ -157,8 +157,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool StretchCardToViewWidth { get; set; }
     }
 
-    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
-    public enum LayoutCardArrangeRule { ShowWholeCards, AllowPartialCards }
-    public enum CardsAlignment { Center, Near, Far }
-    public enum FieldTextAlignMode { AlignGlobal, AlignInGroups, AutoSize, CustomSize }
+    public enum LayoutViewMode { Carousel }
+    public enum LayoutCardArrangeRule { AllowPartialCards }
+    public enum CardsAlignment { Near }
+    public enum FieldTextAlignMode { AutoSize }
 }
