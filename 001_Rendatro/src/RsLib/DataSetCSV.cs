@@ -12,8 +12,6 @@ namespace RsLib
 		public static DataTable GetCSVRows(string path, bool firstLineIsHeader)
 		{
 			DataTable table = new DataTable(Path.GetFileNameWithoutExtension(path));
-			if (!File.Exists(path))
-				return table;
 			string[] lines = File.ReadAllLines(path);
 			for (int i = 0; i < lines.Length; i++)
 			{

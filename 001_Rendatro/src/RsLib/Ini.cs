@@ -9,7 +9,7 @@ namespace RsLib
 	/// </summary>
 	public class Ini
 	{
-		private readonly Dictionary<string, Dictionary<string, string>> sections =
+		protected readonly Dictionary<string, Dictionary<string, string>> sections =
 			new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 
 		public Ini(string path)
@@ -21,17 +21,21 @@ namespace RsLib
 			{
 				string line = raw.Trim();
 				if (line.StartsWith("[") && line.EndsWith("]"))
-				{
-					string name = line.Substring(1, line.Length - 2).Trim();
-					if (!sections.TryGetValue(name, out section))
-						sections[name] = section = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-				}
+					section = Section(line.Substring(1, line.Length - 2));
 				else if (section != null && line.IndexOf('=') > 0)
 				{
 					int pos = line.IndexOf('=');
 					section[line.Substring(0, pos).Trim()] = line.Substring(pos + 1).Trim();
 				}
 			}
+		}
+
+		protected Dictionary<string, string> Section(string name)
+		{
+			Dictionary<string, string> section;
+			if (!sections.TryGetValue(name.Trim(), out section))
+				sections[name.Trim()] = section = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			return section;
 		}
 
 		public object GetValue(string section, string key)

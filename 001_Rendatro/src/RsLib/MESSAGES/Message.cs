@@ -22,8 +22,6 @@ namespace RsLib.MESSAGES
 
 		public static string get_(string key)
 		{
-			if (key == null)
-				return null;
 			if (texts == null)
 				texts = Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang_" + (lang ?? "").Trim() + ".txt"));
 			string text;

@@ -5,11 +5,11 @@ namespace RsLib.Serwis
 	public static class serwis
 	{
 		/// <summary>
-		/// Service design mode: on when the environment variable RSLIB_DESIGN_SERWIS is "1".
+		/// Service design mode (grid menus and layout customization) is off in this program.
 		/// </summary>
 		public static bool isDesignSerwis()
 		{
-			return Environment.GetEnvironmentVariable("RSLIB_DESIGN_SERWIS") == "1";
+			return false;
 		}
 	}
 }
