@@ -18,6 +18,10 @@ static class Ui
 
     static Ui()
     {
+        // Mono's file dialog opens in the folder kept in ~/.mono/mwf_config and can spin there when a
+        // past run removed that folder (a scale's): start it in the temp folder.
+        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+            .Invoke(null, new object[] { "FileDialog", "LastFolder", System.IO.Path.GetTempPath() });
         var ui = new Thread(() => { foreach (Action a in Queue.GetConsumingEnumerable()) a(); }) { IsBackground = true };
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
@@ -29,7 +33,7 @@ static class Ui
         using (var done = new ManualResetEventSlim())
         {
             Queue.Add(() => { try { body(); } catch (Exception e) { error = e; } finally { done.Set(); } });
-            done.Wait();
+            if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("the UI thread is still busy after 2 minutes");
         }
         if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
     }
@@ -113,6 +117,12 @@ static class Ui
         };
     }
 
+    /// <summary>Runs the checks on a modal form, hands a failure to failed (the test asserts it after), and closes the form.</summary>
+    public static Action<Form> Check(Action<Form> checks, Action<Exception> failed)
+    {
+        return f => { try { checks(f); } catch (Exception e) { failed(e); } finally { f.Close(); } };
+    }
+
     /// <summary>Types the path into Mono's file dialog (a form of its own) and presses Open/Save.</summary>
     public static Action<Form> ChooseFile(string path)
     {
@@ -122,5 +132,14 @@ static class Ui
             Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
             Field<Button>(dialog, "openSaveButton").PerformClick();
         };
+    }
+}
+
+static class Rows
+{
+    /// <summary>The table's rows as the CSV lines of their values.</summary>
+    public static string[] Values(Rendatro.Pue7.Table table)
+    {
+        return table.RowsTyped().Cast<Rendatro.Streaming.SequentialSerializer>().Select(r => Rendatro.IO.CsvFile.ToLine(r.Serializer.GetValues())).ToArray();
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -90,7 +91,8 @@ public class AppTests : IDisposable
                 Assert.Equal(new[] { "Apples", "Pears" }, Texts(goods, "name"));
                 Assert.Equal("EN", Caption(form, "barStaticItem1"));
                 Assert.Equal(connection + " 1", Caption(form, "barStaticItem2"));
-                Assert.Equal("v. " + Application.ProductVersion, Caption(form, "barStaticItem3"));
+                string version = typeof(draroBex.Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal("v. " + version, Caption(form, "barStaticItem3"));
             }
             finally
             {
@@ -168,6 +170,13 @@ public class AppTests : IDisposable
                 Assert.Equal(new[] { "Apples", "Pears", "Pears" }, Texts(card, "idTowar"));
                 Assert.False(Field<Button>(form, "button1").Enabled);
                 Assert.False(Field<Button>(form, "button25").Enabled);
+
+                ClickLink(form, "navBarItem15");
+                card = Field<GridControl>(form, "gridControlCarRaportCard");
+                Assert.Equal(new[] { "Jan" }, Texts(card, "idOperWjazdowy"));
+                Assert.Equal(new[] { "Ewa" }, Texts(card, "idOperWyjazdowy"));
+                ClickLink(form, "navBarItemRaportyDozowan");
+                Assert.Equal(new[] { "Jan", "Ewa" }, Texts(Field<GridControl>(form, "gridControlRecipesReportsCard"), "IdOper"));
             }
             finally { CloseMainWindow(form); }
         });
@@ -192,9 +201,10 @@ public class AppTests : IDisposable
                 // the local rows stay
                 Assert.Equal(new[] { "Apples" }, Texts(Field<GridControl>(form, "gridControlGoods"), "name"));
 
-                // No keeps everything as it is.
+                // No leaves the status bar as it was (Yes reports the download there).
+                Field<BarItem>(form, "barLargeButtonItem4").Caption = "-";
                 using (Answer(Reply(DialogResult.No))) Click(form, "btnTableDownloadAll");
-                Assert.Equal("Nie pobrano z wagi !", Caption(form, "barLargeButtonItem4"));
+                Assert.Equal("-", Caption(form, "barLargeButtonItem4"));
             }
             finally { CloseMainWindow(form); }
         });

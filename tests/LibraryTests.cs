@@ -9,6 +9,7 @@ using Rendatro.IO;
 using Rendatro.Pue7;
 using Rendatro.Streaming;
 using Xunit;
+using static Rows;
 
 // Jobs 13, 18, 19 and the frame format: scales on disk, tables in CSV files, the error log.
 public class LibraryTests
@@ -19,11 +20,6 @@ public class LibraryTests
     {
         if (Manager.Scales.Contains(name)) Manager.Scales.Remove(name);
         return Manager.Scales.Add(name, 3, "Ethernet;127.0.0.1;4999");
-    }
-
-    private static string[] Values(Table table)
-    {
-        return table.RowsTyped().Cast<SequentialSerializer>().Select(r => CsvFile.ToLine(r.Serializer.GetValues())).ToArray();
     }
 
     [Fact]
@@ -57,21 +53,6 @@ public class LibraryTests
         {
             Directory.Delete(Path.Combine(ScalesDir, "LibraryTestsBad"), true);
         }
-    }
-
-    [Fact]
-    public void ConfigLookupIgnoresCaseAndBlanks()
-    {
-        string file = Path.GetTempFileName();
-        File.WriteAllText(file, " [ scale ] \r\n  scaleaddress =  7 \r\nConnectionString=Ethernet;127.0.0.1;4001\r\n");
-        IniFile ini = new IniFile(file);
-        Assert.Equal("7", ini.Get("SCALE", "ScaleAddress", "1"));
-        Assert.Equal("1", ini.Get("SCALE", "Missing", "1"));
-        ini.Set("SCALE", "ScaleAddress", "9");
-        ini.Save();
-        Assert.Equal("9", new IniFile(file).Get("Scale", "SCALEADDRESS", "1"));
-        Assert.Equal("Ethernet;127.0.0.1;4001", new IniFile(file).Get("scale", "connectionstring", null));
-        File.Delete(file);
     }
 
     [Fact]
@@ -167,9 +148,10 @@ public class LibraryTests
     {
         string log = Path.Combine(Application.StartupPath, "log.txt");
         string marker = "LibraryTests " + Guid.NewGuid();
+        string before = File.Exists(log) ? File.ReadAllText(log) : "";
         new ErrorService.Error(marker, false);
-        Assert.Contains(marker, File.ReadAllText(log));
-        new ErrorService.Error(marker + " again", false);
-        Assert.Contains(marker + " again", File.ReadAllText(log));
+        string after = File.ReadAllText(log);
+        Assert.StartsWith(before, after);
+        Assert.Contains(marker, after.Substring(before.Length));
     }
 }

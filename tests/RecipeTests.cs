@@ -124,46 +124,50 @@ public class RecipeTests
 
     private static void EditInRecipeWindow()
     {
-        Scale scale = Manager.Scales.Add("RecipeWindowScale", 1, "Ethernet;127.0.0.1;4999");
-        var rec = (RecipeRecord)scale.Tables.TableRecipes.AddNewRow();
-        var frm = new draroBex.Recepturki.frmRecipeMain { scale = scale, i = scale.Tables.TableRecipes.RowsCount() - 1 };
-        frm.Show();
-        Application.DoEvents();
+        var form = OpenMainWindow();
         try
         {
-            Field<TextEdit>(frm, "textEditNazwaReceptury").Text = "Zupa";
-            Click(frm, "button1");
+            Call(form, "navBarItemDozowanie_LinkClicked", null, null);
+            Click(form, "button1");
+            var rec = Field<RecipeRecord>(form, "recRek");
+            Exception failed = null;
+            using (Answer(Check(EditSteps, e => failed = e))) Click(form, "button4");   // opens frmRecipeMain modal
+            Assert.Null(failed);
             Assert.Equal("Zupa", rec.Name);
-
-            Field<ComboBoxEdit>(frm, "comboBoxEdit1").SelectedIndex = 2;    // platform 3
-            var steps = Field<ComboBox>(frm, "comboBox1");
-            steps.SelectedIndex = 3;                                     // Opoznienie
-            Click(frm, "button5");
-            Assert.True(Field<PanelControl>(frm, "panelOpoznienie").Visible);
-            Field<TextEdit>(frm, "textEditOpoznienieWartosc").EditValue = 15;
-            Field<TextEdit>(frm, "textEditOpoznienieOpis").EditValue = "przerwa";
-            Click(frm, "button19");
-
-            steps.SelectedIndex = 6;                                     // UstawTare
-            Click(frm, "button5");
-            Field<TextEdit>(frm, "textEditsetTare").EditValue = 2.5;
-            Click(frm, "button20");
-            Click(frm, "button2");                                       // up
             var p3 = rec.Platform3Recipe.Skladniki;
             Assert.Equal(2.5, ((SkladnikUstawTare)p3[0]).Tare);
             Assert.Equal(15, ((SkladnikOpoznienie)p3[1]).Time);
-
-            steps.SelectedIndex = 11;                                    // UstawFlagi: edited in its grid
-            Click(frm, "button5");
-            Assert.Same(p3[2], Field<DevExpress.XtraVerticalGrid.PropertyGridControl>(frm, "propertyGridControl1").SelectedObject);
-            Click(frm, "button6");                                       // delete
             Assert.Equal(2, p3.Count);
             Assert.Empty(rec.Platform1Recipe.Skladniki);
         }
-        finally
-        {
-            frm.Close();
-            Manager.Scales.Remove("RecipeWindowScale");
-        }
+        finally { CloseMainWindow(form); }
+    }
+
+    private static void EditSteps(Form frm)
+    {
+        Assert.IsType<draroBex.Recepturki.frmRecipeMain>(frm);     // the newest modal one of Application.OpenForms
+        Field<TextEdit>(frm, "textEditNazwaReceptury").Text = "Zupa";
+        Click(frm, "button1");
+
+        Field<ComboBoxEdit>(frm, "comboBoxEdit1").SelectedIndex = 2;    // platform 3
+        var steps = Field<ComboBox>(frm, "comboBox1");
+        steps.SelectedIndex = 3;                                     // Opoznienie
+        Click(frm, "button5");
+        Assert.True(Field<PanelControl>(frm, "panelOpoznienie").Visible);
+        Field<TextEdit>(frm, "textEditOpoznienieWartosc").EditValue = 15;
+        Field<TextEdit>(frm, "textEditOpoznienieOpis").EditValue = "przerwa";
+        Click(frm, "button19");
+
+        steps.SelectedIndex = 6;                                     // UstawTare
+        Click(frm, "button5");
+        Field<TextEdit>(frm, "textEditsetTare").EditValue = 2.5;
+        Click(frm, "button20");
+        Click(frm, "button2");                                       // up
+
+        steps.SelectedIndex = 11;                                    // UstawFlagi: edited in its grid
+        Click(frm, "button5");
+        var p3 = Field<RecipeRecord>(frm, "recRek").Platform3Recipe.Skladniki;
+        Assert.Same(p3[2], Field<DevExpress.XtraVerticalGrid.PropertyGridControl>(frm, "propertyGridControl1").SelectedObject);
+        Click(frm, "button6");                                       // delete
     }
 }

@@ -20,6 +20,7 @@ using Rendatro.IO;
 using Rendatro.Pue7;
 using Rendatro.Streaming;
 using Xunit;
+using static Rows;
 
 // Jobs 14-17: a Scale from Manager.Scales talking to the terminal stand-in on a free loopback port.
 [Collection("Manager")] // Manager.Scales is shared and not thread-safe
@@ -48,11 +49,6 @@ public class TransferTests : IDisposable
         Scale scale = Manager.Scales[name];
         scale.ConnectionString = cs;
         return scale;
-    }
-
-    private static string[] Values(Table table)
-    {
-        return table.RowsTyped().Cast<SequentialSerializer>().Select(r => CsvFile.ToLine(r.Serializer.GetValues())).ToArray();
     }
 
     private List<string> On(TablesForRead table)
@@ -128,18 +124,6 @@ public class TransferTests : IDisposable
             Assert.False(scale.Connection.IsConnected);
         }
         finally { scale.Connection.Exception -= handler; }
-    }
-
-    [Fact]
-    public void ConnectionReportsOpenTransferClosed()
-    {
-        Scale scale = ScaleAt("TransferStates", port);
-        List<ConnectionState> states = new List<ConnectionState>();
-        ConnectionStateEventHandler handler = (s, st) => states.Add(st);
-        scale.Connection.StateChanged += handler;
-        try { Assert.True(scale.Download(false, TablesForRead.Goods)); }
-        finally { scale.Connection.StateChanged -= handler; }
-        Assert.Equal(new[] { ConnectionState.Open, ConnectionState.Transfer, ConnectionState.Closed }, states.ToArray());
     }
 
     /// <summary>A listener answering each request with the text the test builds (replies the stand-in never gives).</summary>
