@@ -331,8 +331,9 @@ public class AppTests : IDisposable
             {
                 Click(form, "button1");
                 CardEditor(Field<GridControl>(form, "gridControlGoodsCard"), "name").EditValue = "Plums";
-                var column = ((ColumnView)Field<GridControl>(form, "gridControlGoods").MainView).Columns.Single(c => c.FieldName == "name");
-                column.Width = 222;
+                DataGridViewColumn kod = Field<GridControl>(form, "gridControlGoods").Controls.OfType<DataGridView>().Single().Columns[0];
+                int kodWidth = kod.Width;
+                kod.Width = 2 * kodWidth;
                 using (Answer(Reply(DialogResult.No))) form.Close();
                 Assert.False(form.IsDisposed);
                 using (Answer(Reply(DialogResult.Yes))) form.Close();
@@ -342,7 +343,7 @@ public class AppTests : IDisposable
                 form = ShowMainWindow();
                 GridControl goods = Field<GridControl>(form, "gridControlGoods");
                 Assert.Equal(new[] { "Apples", "Plums" }, Texts(goods, "name"));
-                Assert.Equal(222, ((ColumnView)goods.MainView).Columns.Single(c => c.FieldName == "name").Width);
+                Assert.True(goods.Controls.OfType<DataGridView>().Single().Columns[0].Width > 1.5 * kodWidth);
             }
             finally
             {

@@ -130,15 +130,23 @@ public class RecipeTests
             Call(form, "navBarItemDozowanie_LinkClicked", null, null);
             Click(form, "button1");
             var rec = Field<RecipeRecord>(form, "recRek");
+            Field<ComboBox>(form, "comboBox1").SelectedIndex = 0;    // DozujRecznie, twice: Form1 shows the second
+            Click(form, "button10");
+            Click(form, "button10");
             Exception failed = null;
             using (Answer(Check(EditSteps, e => failed = e))) Click(form, "button4");   // opens frmRecipeMain modal
             Assert.Null(failed);
+            var list = Field<ImageListBoxControl>(form, "imageListBoxControl1");
+            list.SelectedIndex = 0;
+            Assert.Equal(9, ((SkladnikDozujRecznie)rec.Platform1Recipe.Skladniki[1]).Max);
+            list.SelectedIndex = 1;
+            Assert.Equal(9.0, Convert.ToDouble(Field<TextEdit>(form, "txtRecSklMax").EditValue));
             Assert.Equal("Zupa", rec.Name);
             var p3 = rec.Platform3Recipe.Skladniki;
             Assert.Equal(2.5, ((SkladnikUstawTare)p3[0]).Tare);
             Assert.Equal(15, ((SkladnikOpoznienie)p3[1]).Time);
             Assert.Equal(2, p3.Count);
-            Assert.Empty(rec.Platform1Recipe.Skladniki);
+            Assert.Equal(2, rec.Platform1Recipe.Skladniki.Count);
         }
         finally { CloseMainWindow(form); }
     }
@@ -146,6 +154,9 @@ public class RecipeTests
     private static void EditSteps(Form frm)
     {
         Assert.IsType<draroBex.Recepturki.frmRecipeMain>(frm);     // the newest modal one of Application.OpenForms
+        Field<ImageListBoxControl>(frm, "imageListBoxControl1").SelectedIndex = 1;
+        Field<TextEdit>(frm, "textEditDozujRecznieMax").EditValue = 9;
+        Click(frm, "button13");                                      // the step's Zapisz
         Field<TextEdit>(frm, "textEditNazwaReceptury").Text = "Zupa";
         Click(frm, "button1");
 

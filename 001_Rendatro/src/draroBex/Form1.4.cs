@@ -137,7 +137,7 @@ namespace draroBex
             catch { }
             // With no focused row, the recipe editor is not opened.
             if (selectedRow < 0) { }
-            else { var f = new draroBex.Recepturki.frmRecipeMain() { scale = this.scale, i = selectedRow }; f.ShowDialog(); }    
+            else { var f = new draroBex.Recepturki.frmRecipeMain() { scale = this.scale, i = selectedRow }; f.ShowDialog(); AktualnySkladnikDos = null; RecepturySiatkaChanged(); }    
         }
 
         private void button4_Click_1(object sender, EventArgs e)

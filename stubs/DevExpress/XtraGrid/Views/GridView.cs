@@ -33,6 +33,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.CellValueNeeded += (s, e) => e.Value = e.ColumnIndex < shown.Count ? GetRowDisplayText(e.RowIndex, shown[e.ColumnIndex]) : null;
             dgv.CurrentCellChanged += (s, e) => { if (!showing && dgv.CurrentCell != null) FocusRow(dgv.CurrentCell.RowIndex); };
             dgv.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) ShowEditor(e.RowIndex, e.ColumnIndex); };
+            dgv.ColumnWidthChanged += (s, e) => { if (!showing) shown[e.Column.Index].Width = e.Column.Width; };
             dgv.Scroll += (s, e) => CloseEditor();
             dgv.Click += (s, e) => GridControl.RaiseClick();
             return dgv;
