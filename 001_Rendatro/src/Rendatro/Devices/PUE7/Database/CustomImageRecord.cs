@@ -45,12 +45,12 @@ namespace Rendatro.Devices.PUE7.Database
 		public override bool CzyWysylacDoWagi { get { return id != 0;  } }
 		
 		/// <summary>
-		/// Unlike DoGetValues, name and fileName are written without a null guard.
+		/// Like DoGetValues, a null name or fileName is written as an empty string.
 		/// </summary>
 		protected override void DoSerialize(BinaryWriter writer)
 		{
-			writer.Write(name);
-			writer.Write(fileName);
+			writer.Write(name ?? String.Empty);
+			writer.Write(fileName ?? String.Empty);
 			writer.Write(id);
 		}
 		
