@@ -244,13 +244,13 @@ namespace Rendatro.Devices.PUE7.Database
       {
         return _WyjscDozowania;
       }
-      // Assigning a non-null object clears the editor reference, and assigning null changes
+      // Assigning a non-null object replaces the editor reference, and assigning null changes
       // nothing.
       set
       {
         if (value == null)
           return;
-        _WyjscDozowania = null;
+        _WyjscDozowania = value;
       }
     }
 
@@ -266,7 +266,7 @@ namespace Rendatro.Devices.PUE7.Database
       {
         if (value == null)
           return;
-        _WyjscDozowaniaFast = null;
+        _WyjscDozowaniaFast = value;
       }
     }
 
