@@ -48,12 +48,12 @@ namespace Rendatro.Devices.PUE7.Database
 		
 		
 		/// <summary>
-		/// name and code are written without the null guard used in DoGetValues.
+		/// name and code are written with the same null guard used in DoGetValues.
 		/// </summary>
 		protected override void DoSerialize(System.IO.BinaryWriter writer)
 		{
-			writer.Write(name);
-			writer.Write(code);
+			writer.Write(name ?? String.Empty);
+			writer.Write(code ?? String.Empty);
 			writer.Write(id);
 			
 		}
