@@ -276,7 +276,7 @@ namespace Rendatro.Devices.PUE7.Database
                 writer.Write(idKontrolaTabl);
                 // environmentAlerts takes four bytes, which matches ReadUInt32 on the read side.
                 writer.Write((uint)environmentAlerts);
-                writer.Write((byte)0);
+                writer.Write((byte)TypWazeniaSkladnika);
                 writer.Write(NrPartii??string.Empty);
                 writer.Write(licznik_statystyka);
                 writer.Write(licznik_wazen);
