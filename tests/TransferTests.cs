@@ -236,6 +236,8 @@ public class TransferTests : IDisposable
         Scale scale = ScaleAt("TransferSynch", port);
         terminal.Status.masa = "12.345";
         terminal.Status.idOper = 2;
+        terminal.Status.idReceptury = 4;
+        terminal.Status.NrPartii = "B-17";
         ISynchRequest synch = scale.Provider.RequestSynch;
         scale.Connection.Connect();
         try
@@ -246,6 +248,7 @@ public class TransferTests : IDisposable
             Pue7Status status = Pue7Status.Create(Utility.Base64Decode(synch.GetStatus(2000).Response.Param));
             Assert.Equal("12.345", status.masa);
             Assert.Equal(2u, status.idOper);
+            Assert.Equal(new object[] { 4u, "B-17" }, new object[] { status.idReceptury, status.NrPartii });
 
             DateTime time = new DateTime(2021, 3, 4, 5, 6, 7);
             Assert.True(synch.SetTime(time, 2000).IsResponseOK());

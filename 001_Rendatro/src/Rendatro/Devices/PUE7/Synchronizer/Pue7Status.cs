@@ -133,10 +133,11 @@ namespace Rendatro.Devices.PUE7.Synchronizer
             BarcodeValue = reader.ReadString();
             BarcodeTime = DateTime.FromBinary(reader.ReadInt64());
 
-            // Any exception while reading NrPartii is ignored, so a payload ending after
+            // Any exception while reading idReceptury or NrPartii is ignored, so a payload ending after
             // BarcodeTime still succeeds.
             try
             {
+                idReceptury = reader.ReadUInt32();
                 NrPartii = reader.ReadString();
             }
             catch { }
