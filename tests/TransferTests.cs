@@ -66,7 +66,8 @@ public class TransferTests : IDisposable
         category.ClearRows();
         GoodsRecord apples = goods.AddNewRecord();
         apples.name = "Apples"; apples.code = "A1"; apples.masa = 1.5; apples.cena = 3.25;
-        goods.AddNewRecord().name = "Pears";
+        GoodsRecord pears = goods.AddNewRecord();
+        pears.name = "Pears"; pears.id = 7;
         category.AddRow(new CategoryRecord { id = 0, name = "none" });
         category.AddRow(new CategoryRecord { id = 1, name = "Fruit" });
         string[] sentGoods = Values(goods);
@@ -79,6 +80,7 @@ public class TransferTests : IDisposable
         category.ClearRows();
         Assert.True(scale.Download(false, goods, category));
         Assert.Equal(sentGoods, Values(goods));
+        Assert.Equal(8u, goods.NewRow().id);   // above the downloaded IDs
         Assert.Equal("Fruit", Assert.Single(category.Rows).name);
     }
 

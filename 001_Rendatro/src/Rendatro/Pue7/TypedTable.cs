@@ -317,16 +317,22 @@ namespace Rendatro.Pue7
                 // でも問題がどこにあるかは確認できていない。
                 try
                 {
-                    // The old file is deleted first; if it is in use the save is abandoned and 0
-                    // returned, leaving the file intact.
-                    File.Delete(csvFileName);
+                    // The data is written to a temporary file first and then copied over the old
+                    // file; if it is in use the save is abandoned and 0 returned, leaving the file intact.
+                    var tempFileName = csvFileName + ".tmp";
+                    CsvFile.WriteAllLines(tempFileName, lines.ToArray());
+                    File.Copy(tempFileName, csvFileName, true);
+                    File.Delete(tempFileName);
                 }
                 catch (UnauthorizedAccessException UE)
                 {
                     // 他ファイルが使用中で保存できない
                     return 0;
                 }
-                CsvFile.WriteAllLines(csvFileName, lines.ToArray());
+                catch (IOException)
+                {
+                    return 0;
+                }
 
                 // Returns the data row count, excluding the header line.
                 return rows;
@@ -346,8 +352,8 @@ namespace Rendatro.Pue7
         {
             lock (Rows)
             {
-                // A row of another type is stored as null because of the as cast.
-                Rows.rows.Add(row as recordType);
+                // AddRow keeps MaxID above the downloaded IDs; a row of another type throws at the cast.
+                AddRow((recordType)(object)row);
             }
         }
 
