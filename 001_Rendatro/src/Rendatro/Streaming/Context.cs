@@ -48,7 +48,7 @@ namespace Rendatro.Streaming
             if (response == null)
                 return false;
 
-            return response.Frame.AsResponse.IsOK;
+            return response.Frame.AsResponse?.IsOK == true;
         }
 
         public TResponse Response
