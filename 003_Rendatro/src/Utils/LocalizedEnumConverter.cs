@@ -143,7 +143,7 @@ namespace Rendatro.Utils
             {
                 // The base output uses original names, comma-separated for flags. Each is replaced
                 // by its localized form, and parts with no entry, such as a bare number, are left
-                // out.
+                // out; if none has one, the base output is returned.
                 string original = base.ConvertTo(context, culture, value, destinationType) as string;
                 List<string> result = new List<string>();
                 string[] pars = original.Split(',');
@@ -153,7 +153,7 @@ namespace Rendatro.Utils
                     if (mappingNames.ContainsKey(p.Trim()))
                         result.Add(mappingNames[p.Trim()].Localized);
                 }
-                return string.Join(", ", result.ToArray());
+                return result.Count > 0 ? string.Join(", ", result.ToArray()) : original;
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }

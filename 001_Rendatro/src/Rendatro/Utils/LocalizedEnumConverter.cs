@@ -210,9 +210,9 @@ namespace Rendatro.Utils
                         testedItems.Add(mappingNames[enumTmp.Trim()].Localized);
                 }
 
-                // Pieces missing from the mapping are dropped; if none is found, the result is an
-                // empty string, not the base text.
-                return String.Join(", ", testedItems.ToArray());
+                // Pieces missing from the mapping are dropped; if none is found, the result is the
+                // base text.
+                return testedItems.Count > 0 ? String.Join(", ", testedItems.ToArray()) : sValue;
             }
 
             return base.ConvertTo(context, culture, value, destinationType);
