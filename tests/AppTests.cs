@@ -233,7 +233,7 @@ public class AppTests : IDisposable
     [Fact]
     public void ImportTakesAnEditorFileIntoTheShownTableAndRefusesAWrongHeader()
     {
-        string good = Path.Combine(temp, "goods_std.csv"), bad = Path.Combine(temp, "bad_std.csv");
+        string good = Path.Combine(temp, "goods_std.csv"), bad = Path.Combine(temp, "bad_std.csv"), wpw = Path.Combine(temp, "Operators.csv");
         Run(() =>
         {
             Scale scale = Scale1With(connection, "Apples", "Pears");
@@ -251,6 +251,13 @@ public class AppTests : IDisposable
                 using (Answer(import, ChooseFile(good), Reply(DialogResult.OK, messages))) Click(form, "button25");
                 Assert.Equal(new[] { "Apples", "Pears" }, Texts(Field<GridControl>(form, "gridControlGoods"), "name"));
                 Assert.Equal(new[] { "Nie poprawny Nagłówek Pliku", "Import OK" }, messages);
+
+                // The other editor's operator file, saved with Windows line ends.
+                File.WriteAllText(wpw, "Nazwa;Kod karty;Hasło;Kod oper.;Uprawnienia;\r\nJan;123;pw;7;1\r\n", System.Text.Encoding.Default);
+                ClickLink(form, "navBarItem2");
+                using (Answer(f => { Click(f, "simpleButton2"); f.Close(); }, ChooseFile(wpw), Reply(DialogResult.OK, messages))) Click(form, "button25");
+                Assert.Equal(new[] { "Jan" }, Texts(Field<GridControl>(form, "gridControlOperators"), "name"));
+                Assert.Equal("Import OK", messages.Last());
             }
             finally { CloseMainWindow(form); }
         });

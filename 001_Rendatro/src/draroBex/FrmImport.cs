@@ -155,8 +155,8 @@ namespace draroBex
                     // Only a prefix is compared, case-insensitively: the shorter header's length
                     // minus one, which drops its trailing ';'. Example: "Id;Nazwa;" (9) and
                     // "ID;Name;" (8) give 7, so only the first 7 characters are checked. A first
-                    // line shorter than that makes Substring throw, and the outer catch returns
-                    // false with no message.
+                    // line shorter than that makes Substring throw, and the outer catch shows the
+                    // error and returns false.
                     bool std = (0 == string.Compare(estheader.Substring(0, headerMinLength), std_Header.Substring(0, headerMinLength), true));
                     bool display = (0 == string.Compare(estheader.Substring(0, headerMinLength), display_Header.Substring(0, headerMinLength), true));
 
@@ -195,6 +195,7 @@ namespace draroBex
                 catch (Exception es)
                 {
                     string tekst = es.Message.ToString();
+                    MessageBox.Show(Message.get_("Problem podczas importu") + Environment.NewLine + tekst, "Import", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
                 }
                 return true;
@@ -251,7 +252,7 @@ namespace draroBex
 
                 // Id is the line index, so the first data row gets 1. Fields are reordered:
                 // "A;123;pw;7;1" becomes "1;A;7;pw;1;123". A line with fewer than five fields
-                // throws IndexOutOfRangeException, which ImportWpw does not catch.
+                // throws IndexOutOfRangeException, which simpleButton2_Click reports.
                 outputFileCont += i + ";" + Name + ";" + OperatorCode + ";" + Passwd + ";" + Roles + ";" + CardCode;
 
 
@@ -355,7 +356,7 @@ namespace draroBex
                     inputFileCont = sr.ReadToEnd();
                 }
 
-                string SplitString = "\n";
+                string SplitString = "\r\n";
                 string[] importline = inputFileCont.Split(SplitString.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 
                 //Output content
@@ -423,7 +424,14 @@ namespace draroBex
         private void simpleButton2_Click(object sender, EventArgs e)
         {
 
-            ImportWpw();
+            try
+            {
+                ImportWpw();
+            }
+            catch (IndexOutOfRangeException ex)
+            {
+                MessageBox.Show(Message.get_("Problem podczas importu") + Environment.NewLine + ex.Message, "Import", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         
 
