@@ -268,8 +268,8 @@ namespace Rendatro.Devices.PUE7.Database
         private ScaleOutputs _WyjscDozowaniaFast = null;
 
         /// <summary>
-        /// The setter never stores the value it receives. A null is ignored, and any other value
-        /// drops the wrapper and leaves the getter returning null.
+        /// A null is ignored, and any other value replaces the wrapper and is returned by the
+        /// getter.
         /// </summary>
         [SC("WyjscDozowania")]
         public ScaleOutputs WyjscDozowania
@@ -282,11 +282,11 @@ namespace Rendatro.Devices.PUE7.Database
             {
                 if (value == null)
                     return;
-                this._WyjscDozowania = null;
+                this._WyjscDozowania = value;
             }
         }
         /// <summary>
-        /// Same behaviour as WyjscDozowania: a non-null value sets the backing field to null.
+        /// Same behaviour as WyjscDozowania: a non-null value replaces the backing field.
         /// </summary>
         [SC("WyjscDozowaniaFast")]
         public ScaleOutputs WyjscDozowaniaFast
@@ -299,7 +299,7 @@ namespace Rendatro.Devices.PUE7.Database
             {
                 if (value == null)
                     return;
-                this._WyjscDozowaniaFast = null;
+                this._WyjscDozowaniaFast = value;
             }
         }
 
