@@ -556,7 +556,7 @@ namespace Rendatro.Devices.PUE7.Database
             // The alerts are stored as a full 32-bit value, so all bits of the value survive the
             // round trip, not just one.
             writer.Write((uint)environmentAlerts);
-            writer.Write((byte)0);
+            writer.Write((byte)TypWazeniaSkladnika);
             // A null batch number is written as an empty string, because
             // BinaryWriter.Write(string) throws on null. After a round trip, null comes back as
             // empty.
@@ -598,7 +598,7 @@ namespace Rendatro.Devices.PUE7.Database
             NettoCal_Unit = (Unit)reader.ReadByte();
             NettoCal_Precision = reader.ReadByte();
             Tare = reader.ReadDouble();
-            PlatformNo = (byte)(reader.ReadByte() + 1);
+            PlatformNo = reader.ReadByte();
             landrynki = (ELandrynki)(reader.ReadByte());
             idOper = reader.ReadUInt32();
             idTowar = reader.ReadUInt32();
