@@ -19,7 +19,7 @@ namespace Rendatro.Devices.PUE7.FileTransfer
                 throw new ArgumentNullException("response");
 
             if (response.AsResponse == null)
-                new FrameException(FrameError.Direction, "require response frame");
+                throw new FrameException(FrameError.Direction, "require response frame");
 
             Frame = response;
         }
