@@ -143,15 +143,13 @@ namespace Rendatro.Pue7
             if (!isConn) connection.Connect();
             if (!connection.IsConnected) return false;
 
-            // ok starts true and is only ever set to true, so a failed table does not change the
-            // result and the remaining tables are still tried.
+            // A failed table sets ok to false, and the remaining tables are still tried.
             bool ok = true;
 
             foreach (var table in tables)
             {
                 if (-1 == this.DownloadInternal(table, updateFile)) {
-                } else {
-                    ok = true;
+                    ok = false;
                 }
             }
 
@@ -752,9 +750,8 @@ namespace Rendatro.Pue7
 
         internal void DeleteScale() {
             connection.Disconnect();
-            // Directory.Delete without recursion throws if the folder still holds files such as
-            // config.ini.
-            Directory.Delete(Path);
+            // The folder is deleted together with files it holds, such as config.ini.
+            Directory.Delete(Path, true);
         }
 
         public bool HasConfiguration()
