@@ -113,7 +113,8 @@ namespace Rendatro.Pue7
 		public virtual void AddRow(recordType row)
 		{
 			// Goes to the inner list directly, so it also works when Rows was created read-only.
-			this.Rows.rows.Add(row);
+			lock (this.Rows)
+				this.Rows.rows.Add(row);
 		}
 
 		public recordType AddNewRecord()
@@ -263,9 +264,9 @@ namespace Rendatro.Pue7
 
 		internal override void InternalAddRow<T>(T row)
 		{
-			// A row of another type becomes null after the cast and is added as null.
+			// A row of another type throws at the cast and is not added.
 			lock (this.Rows)
-				this.Rows.rows.Add(row as recordType);
+				this.AddRow((recordType)(object)row);
 		}
 
 		public override void ClearRows()
@@ -343,15 +344,19 @@ namespace Rendatro.Pue7
 		public override OperatorRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.id = ++MaxID;
+			lock (this.Rows)
+				result.id = ++MaxID;
 			return result;
 		}
 
 		public override void AddRow(OperatorRecord row)
 		{
 			// IDs at or above MAX_RECORD_ID count as 0 here, so such rows do not push MaxID up.
-			MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
+				base.AddRow(row);
+			}
 		}
 
 		public override AccessItem GetFieldAccessibility(string fieldName)
@@ -380,7 +385,8 @@ namespace Rendatro.Pue7
 		public override WeightRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.ID = ++MaxID;
+			lock (this.Rows)
+				result.ID = ++MaxID;
 			return result;
 		}
 
@@ -388,8 +394,11 @@ namespace Rendatro.Pue7
 		{
 			// Unlike operators, goods and labels, there is no MAX_RECORD_ID cap here, so any ID
 			// can raise MaxID.
-			MaxID = Math.Max(MaxID, row.ID);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.ID);
+				base.AddRow(row);
+			}
 		}
 	}
 
@@ -405,14 +414,18 @@ namespace Rendatro.Pue7
 		public override KTPControlRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.id = ++MaxID;
+			lock (this.Rows)
+				result.id = ++MaxID;
 			return result;
 		}
 
 		public override void AddRow(KTPControlRecord row)
 		{
-			MaxID = Math.Max(MaxID, row.id);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.id);
+				base.AddRow(row);
+			}
 		}
 	}
 
@@ -428,14 +441,18 @@ namespace Rendatro.Pue7
 		public override KTPAverageTaresRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.id = ++MaxID;
+			lock (this.Rows)
+				result.id = ++MaxID;
 			return result;
 		}
 
 		public override void AddRow(KTPAverageTaresRecord row)
 		{
-			MaxID = Math.Max(MaxID, row.id);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.id);
+				base.AddRow(row);
+			}
 		}
 	}
 
@@ -451,14 +468,18 @@ namespace Rendatro.Pue7
 		public override GoodsRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.id = ++MaxID;
+			lock (this.Rows)
+				result.id = ++MaxID;
 			return result;
 		}
 
 		public override void AddRow(GoodsRecord row)
 		{
-			MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
+				base.AddRow(row);
+			}
 		}
 	}
 
@@ -474,14 +495,18 @@ namespace Rendatro.Pue7
 		public override LabelRecord NewRow()
 		{
 			var result = base.NewRow();
-			result.id = ++MaxID;
+			lock (this.Rows)
+				result.id = ++MaxID;
 			return result;
 		}
 
 		public override void AddRow(LabelRecord row)
 		{
-			MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
-			base.AddRow(row);
+			lock (this.Rows)
+			{
+				MaxID = Math.Max(MaxID, row.id < Table.MAX_RECORD_ID ? row.id : 0);
+				base.AddRow(row);
+			}
 		}
 	}
 }
