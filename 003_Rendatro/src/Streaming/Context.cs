@@ -44,7 +44,8 @@ namespace Rendatro.Streaming
         {
             // False both when no response arrived and when it could not be built.
             if (response == null) return false;
-            return this.response.Frame.AsResponse.IsOK;
+            var asResponse = this.response.Frame.AsResponse;
+            return asResponse != null && asResponse.IsOK;
         }
 
         public TResponse Response
