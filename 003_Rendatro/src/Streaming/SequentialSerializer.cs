@@ -29,7 +29,7 @@ namespace Rendatro.Streaming
         /// </summary>
         /// <typeparam name="T">Type to create.</typeparam>
         /// <param name="input">Binary data deserialized to create item.</param>
-        /// <returns>Item of T type created and deserialized from input.</returns>
+        /// <returns>Item of T type created and deserialized from input, or null if deserializing fails.</returns>
         public static T Create<T>(byte[] input) where T : SequentialSerializer
         {
             if (input == null)
@@ -39,7 +39,10 @@ namespace Rendatro.Streaming
 
             // create T
             T value = (T)Activator.CreateInstance(typeof(T));
-            value.Serializer.Deserialize(input);
+            if (!value.Serializer.Deserialize(input))
+            {
+                return null;
+            }
 
             return value;
         }

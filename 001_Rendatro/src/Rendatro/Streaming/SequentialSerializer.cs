@@ -24,8 +24,8 @@ namespace Rendatro.Streaming
         protected abstract void DoSetValues(SequentialStringList reader);
 
         /// <summary>
-        /// T must have a public parameterless constructor, or Activator throws. The success flag
-        /// from Deserialize is dropped, so a partly read object is still returned.
+        /// T must have a public parameterless constructor, or Activator throws. When Deserialize
+        /// fails, null is returned instead of a partly read object.
         /// </summary>
         public static T Create<T>(byte[] input) where T : SequentialSerializer
         {
@@ -36,7 +36,8 @@ namespace Rendatro.Streaming
 
             T result = System.Activator.CreateInstance<T>();
 
-            result.Serializer.Deserialize(input);
+            if (!result.Serializer.Deserialize(input))
+                return null;
 
             return result;
         }
