@@ -19,7 +19,7 @@ using Rendatro.Pue7;
 using Xunit;
 using static Ui;
 
-// Jobs 1-7 and 10-12: the main window on Scale1, which talks to the terminal stand-in on a free loopback port.
+// The main window on Scale1, which talks to the terminal stand-in on a free loopback port.
 public class AppTests : IDisposable
 {
     private readonly Terminal terminal = new Terminal(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"));

@@ -11,7 +11,7 @@ using Rendatro.Streaming;
 using Xunit;
 using static Rows;
 
-// Jobs 13, 18, 19 and the frame format: scales on disk, tables in CSV files, the error log.
+// The frame format, scales on disk, tables in CSV files, the error log.
 public class LibraryTests
 {
     private static readonly string ScalesDir = Path.Combine(Application.StartupPath, Manager.SCALES_DIRECTORY_NAME);

@@ -9,7 +9,7 @@ using Rendatro.Pue7;
 using Xunit;
 using static Ui;
 
-// Jobs 8 and 9: dosing recipes and simple recipes edited in the main window, and the recipe window.
+// Dosing recipes and simple recipes edited in the main window, and the recipe window.
 public class RecipeTests
 {
     [Fact]

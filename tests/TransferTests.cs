@@ -22,7 +22,7 @@ using Rendatro.Streaming;
 using Xunit;
 using static Rows;
 
-// Jobs 14-17: a Scale from Manager.Scales talking to the terminal stand-in on a free loopback port.
+// Tables, access rights, pictures and synchronisation to and from the terminal: a Scale from Manager.Scales talking to the terminal stand-in on a free loopback port.
 [Collection("Manager")] // Manager.Scales is shared and not thread-safe
 public class TransferTests : IDisposable
 {
