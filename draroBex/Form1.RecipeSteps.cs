@@ -98,10 +98,8 @@ namespace draroBex
 
         private void repositoryItemMemoExEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // The dialog result is not checked. On Cancel, FileName keeps its previous value, and
-            // if it is empty the reader throws, which the catch swallows, so the memo is left
-            // unchanged.
-            openFileDialog1.ShowDialog();
+            // On Cancel the memo is left unchanged.
+            if (openFileDialog1.ShowDialog() == DialogResult.Cancel) return;
             try
             {
                 // The reader's default encoding applies, which is UTF-8 with BOM detection.
@@ -169,18 +167,18 @@ namespace draroBex
                     try
                     {
                         grid_main_card.ExportToText(FileName, ";");
-                        dt = (System.Data.DataTable)grid_main_card.DataSource;
+                        dt = grid_main_card.DataSource as System.Data.DataTable;
                     }
-                    catch { }
+                    catch (Exception ex) { MessageBox.Show(RsLib.MESSAGES.Message.get_("Problem podczas eksportu") + Environment.NewLine + ex.Message); }
                     
                 } else
                 {
                     try
                     {
                         grid_main.ExportToText(FileName, ";");
-                        dt = (System.Data.DataTable)grid_main.DataSource;
+                        dt = grid_main.DataSource as System.Data.DataTable;
                     }
-                    catch (Exception ex) { string stop = ex.Message.ToString(); }
+                    catch (Exception ex) { string stop = ex.Message.ToString(); MessageBox.Show(RsLib.MESSAGES.Message.get_("Problem podczas eksportu") + Environment.NewLine + stop); }
                 }
             }
         }

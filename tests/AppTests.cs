@@ -136,6 +136,23 @@ public class AppTests : IDisposable
                 string[] csv = File.ReadAllLines(operators.CsvFileName);
                 Assert.Equal(2, csv.Length);
                 Assert.Contains(";Anna;", csv[1]);
+
+                // A label's pattern is read from a file through its cell's button; a cancelled choice keeps the text.
+                string pattern = Path.Combine(temp, "label.txt");
+                File.WriteAllText(pattern, "^XA^XZ");
+                ClickLink(form, "navBarItem6");
+                Click(form, "button1");
+                GridControl labels = Field<GridControl>(form, "gridControllabelsCard");
+                DataGridView cells = labels.Controls.OfType<DataGridView>().Single();
+                int column = ((ColumnView)labels.MainView).Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList().FindIndex(c => c.FieldName == "wzorzec");
+                Call(cells, "OnCellClick", new DataGridViewCellEventArgs(column, 1));
+                MemoExEdit memo = cells.Controls.OfType<MemoExEdit>().Single();
+                Button open = memo.Controls.OfType<Button>().Single(b => b.Text != "...");
+                using (Answer(ChooseFile(pattern))) open.PerformClick();
+                Assert.Equal("^XA^XZ", memo.EditValue);
+                memo.EditValue = "typed";
+                using (Answer()) open.PerformClick();
+                Assert.Equal("typed", Field<Scale>(form, "scale").Tables.TableLabels.Rows[1].wzorzec);
             }
             finally { CloseMainWindow(form); }
         });
@@ -220,11 +237,15 @@ public class AppTests : IDisposable
             var form = ShowMainWindow();
             try
             {
-                using (Answer(ChooseFile(file))) Click(form, "button5");
+                var messages = new List<string>();
+                using (Answer(ChooseFile(file), Reply(DialogResult.OK, messages))) Click(form, "button5");
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(3, lines.Length);
                 Assert.Contains(";Apples", lines[1]);
                 Assert.Contains(";Pears", lines[2]);
+                Assert.Empty(messages);
+                using (Answer(ChooseFile(Path.Combine(temp, "missing", "export.csv")), Reply(DialogResult.OK, messages))) Click(form, "button5");
+                Assert.StartsWith("Problem podczas eksportu", Assert.Single(messages));
             }
             finally { CloseMainWindow(form); }
         });

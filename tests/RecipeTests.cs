@@ -174,11 +174,14 @@ public class RecipeTests
         Field<TextEdit>(frm, "textEditsetTare").EditValue = 2.5;
         Click(frm, "button20");
         Click(frm, "button2");                                       // up
+        var p3 = Field<RecipeRecord>(frm, "recRek").Platform3Recipe.Skladniki;
+        var bound = Field<ListBox>(frm, "listBox1");                 // also bound to the platform's steps
+        Assert.Same(p3[0], bound.Items[0]);
 
         steps.SelectedIndex = 11;                                    // UstawFlagi: edited in its grid
         Click(frm, "button5");
-        var p3 = Field<RecipeRecord>(frm, "recRek").Platform3Recipe.Skladniki;
         Assert.Same(p3[2], Field<DevExpress.XtraVerticalGrid.PropertyGridControl>(frm, "propertyGridControl1").SelectedObject);
         Click(frm, "button6");                                       // delete
+        Assert.Equal(p3.Cast<object>(), bound.Items.Cast<object>());
     }
 }

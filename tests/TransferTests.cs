@@ -227,6 +227,7 @@ public class TransferTests : IDisposable
         Assert.False(scale.SendCustomImage(2, "note", txt));
         Assert.Empty(terminal.Files);
         Assert.True(scale.SendCustomImage(1, "logo", png));
+        Assert.False(scale.SendCustomImage(3, "logo-of-the-shop-2026", png));   // a name the terminal refuses
         scale.Connection.Disconnect();
         Assert.Equal(File.ReadAllBytes(png), Assert.Single(terminal.Files, f => f.Key == (int)FileTransferDirectory.DirCustomImages + "/logo").Value);
         Directory.Delete(dir, true);

@@ -725,7 +725,7 @@ namespace Rendatro.Pue7
             // with a 10 second timeout.
             FileTransferContext ctx1 = encoder.RequestFileTr.SaveFile(FileTransferDirectory.DirCustomImages, name, img, 10000);
             FileTransferResponseState state = ctx1.ResponseState;
-            return true;
+            return state == FileTransferResponseState.OK;
         }
         #endregion
 

@@ -24,6 +24,7 @@ namespace draroBex.Recepturki
                 // selection) are excluded, so the first step never moves.
                 lista.RemoveAt(SelectedIndex);
                 lista.Insert(SelectedIndex - 1, (Skladnik)itemToBeMoved);
+                ((CurrencyManager)BindingContext[lista]).Refresh();
                 imageListBoxControl1.SelectedIndex = SelectedIndex - 1;
             }
         }
@@ -46,6 +47,7 @@ namespace draroBex.Recepturki
                 // and the selection moves to index 2.
                 lista.RemoveAt(SelectedIndex);
                 lista.Insert(SelectedIndex + 1, (Skladnik)itemToBeMoved);
+                ((CurrencyManager)BindingContext[lista]).Refresh();
                 imageListBoxControl1.SelectedIndex = SelectedIndex + 1;
             }
         }
@@ -62,6 +64,7 @@ namespace draroBex.Recepturki
             if (SelectedIndex >= 0)
             {
                 lista.RemoveAt(SelectedIndex);
+                ((CurrencyManager)BindingContext[lista]).Refresh();
             }
             imageListBoxControl1.Refresh();
             SelectionSkladnikChanged();

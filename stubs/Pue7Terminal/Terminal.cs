@@ -211,6 +211,7 @@ namespace Pue7Terminal
         {
             List<string> a = new List<string> { f[0], f[1], f[2], f[3] };
             if ((FileTransferCommand)int.Parse(f[1]) != FileTransferCommand.SaveFile) { a.Add("-1"); return a; }
+            if (f[3].Length > 16) { a.Add("-1"); return a; }   // the terminal keeps names of up to 16 characters
             Files[f[2] + "/" + f[3]] = Utility.Base64Decode(f[4]);
             Console.WriteLine("File saved: {0} in {1} ({2} bytes)", f[3], (FileTransferDirectory)int.Parse(f[2]), Files[f[2] + "/" + f[3]].Length);
             a.Add("0");

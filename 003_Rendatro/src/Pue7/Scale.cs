@@ -642,12 +642,12 @@ namespace Rendatro.Pue7
             }
             var base64decoded = Utility.Base64Encode(bytes);
 
-            // Connects without restoring the previous state, and the SaveFile response is not
-            // checked; true only means the file was read and sent.
+            // Connects without restoring the previous state; true only when the terminal answered
+            // that it saved the file.
             connection.Connect();
-            encoder.RequestFileTr.SaveFile(FileTransferDirectory.DirCustomImages, name, base64decoded, 10000);
+            var ctx = encoder.RequestFileTr.SaveFile(FileTransferDirectory.DirCustomImages, name, base64decoded, 10000);
 
-            return true;
+            return ctx.ResponseState == FileTransferResponseState.OK;
         }
         #endregion images
         #region EraseTable
